@@ -1,0 +1,17 @@
+using System.IO;
+
+namespace Ucilica
+{
+    public class File1RepoImplementation : IRepository
+    {
+        public void Save(Ucilica u)
+        {
+            // Appends one line per shape, so each Save adds to what earlier saves wrote.
+            string path = @"d:\oop\ucilicaText1.txt";
+            foreach (GLik glik in u.Likovi)
+            {
+                File.AppendAllText(path, string.Format("{0}\r\n", glik));
+            }
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace Ucilica
+{
+    public class SQLRepoImplementation : IRepository
+    {
+        public void Save(Ucilica u)
+        {
+
+        }
+    }
+}
