@@ -8,7 +8,7 @@ namespace Tests
     public class ExceptionsDemoTests
     {
         [Fact]
-        public void PrintsStudentOneInCapitals()
+        public void PrintsStudentOneInCapitalsThenTheSensorDemo()
         {
             string dir = Programs.NewWorkDir();
             using (var conn = new SqliteConnection("Data Source=" + Path.Combine(dir, "studenti.db")))
@@ -22,6 +22,8 @@ namespace Tests
             string[] lines = Programs.Lines(Programs.Run("ExceptionsDemo", dir));
 
             Assert.Equal("IVAN HORVAT", lines[0]);
+            Assert.Contains(lines, l => l.StartsWith("Dogodila se iznimka. Opis: Previsoka temperatura: 9"));
+            Assert.Equal("Calibrating sensor....", lines[lines.Length - 1]);
         }
     }
 }

@@ -6,6 +6,14 @@ namespace Tests
     public class PripremaIspitTests
     {
         [Fact]
+        public void ProgramPrintsSalesByDiscountedPriceDescending()
+        {
+            string[] lines = Programs.Lines(Programs.Run("PripremaIspit", Programs.NewWorkDir()));
+
+            Assert.Equal(new[] { "Cijena: 4000 CijenaPopust: 3880", "Cijena: 3000 CijenaPopust: 2910", "Cijena: 2000 CijenaPopust: 1940" }, lines);
+        }
+
+        [Fact]
         public void DiscountRules()
         {
             Assert.Equal(1900, new MaliPopust().IzracunajPopust(2000), 6);

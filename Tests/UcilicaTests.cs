@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using Microsoft.Data.Sqlite;
 using Ucilica;
 using Xunit;
 
@@ -31,6 +32,32 @@ namespace Tests
 
             string[] saved = Programs.Lines(File.ReadAllText(Path.Combine(dir, file)));
             Assert.Equal(printed.Take(4).Concat(printed.Take(4)), saved);
+        }
+
+        [Fact]
+        public void SaveWithRepoType3StoresOneRowPerShape()
+        {
+            string dir = Programs.NewWorkDir();
+            string config = "<configuration><appSettings><add key=\"repoType\" value=\"3\" /></appSettings>"
+                + "<connectionStrings><add name=\"Ucilica\" connectionString=\"Data Source=ucilica.db\" /></connectionStrings></configuration>";
+
+            Programs.Run("Ucilica", dir, config);
+
+            List<string> rows = new List<string>();
+            using (var conn = new SqliteConnection("Data Source=" + Path.Combine(dir, "ucilica.db")))
+            {
+                conn.Open();
+                SqliteCommand cmd = conn.CreateCommand();
+                cmd.CommandText = "SELECT Naziv, Boja, Povrsina, Opseg FROM Likovi";
+                using (SqliteDataReader reader = cmd.ExecuteReader())
+                {
+                    while (reader.Read())
+                    {
+                        rows.Add(string.Format("{0} {1} {2} {3}", reader.GetString(0), reader.GetString(1), reader.GetDouble(2), reader.GetDouble(3)));
+                    }
+                }
+            }
+            Assert.Equal(new[] { "P2 red 28 22", "P1 blue 40 26", "T1 yellow 30 30", "K1 yellow " + 100 * Math.PI + " " + 20 * Math.PI }, rows);
         }
 
         [Fact]

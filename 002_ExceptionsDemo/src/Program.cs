@@ -8,6 +8,7 @@ namespace ExceptionsDemo
         static void Main(string[] args)
         {
             Anatomy();
+            UserDefinedExceptions();
         }
 
         private static void Anatomy()

@@ -39,5 +39,10 @@ namespace PripremaIspit
 
             return -1;
         }
+
+        public override string ToString()
+        {
+            return string.Format("Cijena: {0} CijenaPopust: {1}", Cijena, CijenaPopust);
+        }
     }
 }
