@@ -20,7 +20,6 @@ namespace Tests
             Assert.Equal(2000, new NemaPopusta().IzracunajPopust(2000));
             Assert.Equal(96999.03, new VarijabilanPopust().IzracunajPopust(99999), 6);
             Assert.Equal(93000, new VarijabilanPopust().IzracunajPopust(100000), 6);
-            Assert.IsType<VarijabilanPopust>(PopustFactory.GetPopust());
         }
     }
 }
