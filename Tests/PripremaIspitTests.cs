@@ -14,6 +14,15 @@ namespace Tests
         }
 
         [Fact]
+        public void SalesWithEqualDiscountedPriceCompareEqual()
+        {
+            Prodaja a = new Prodaja(System.DateTime.Now, null, 2000, new NemaPopusta(), null);
+            Prodaja b = new Prodaja(System.DateTime.Now, null, 2000, new NemaPopusta(), null);
+
+            Assert.Equal((0, 0, 0), (a.CompareTo(b), b.CompareTo(a), a.CompareTo(a)));
+        }
+
+        [Fact]
         public void DiscountRules()
         {
             Assert.Equal(1900, new MaliPopust().IzracunajPopust(2000), 6);

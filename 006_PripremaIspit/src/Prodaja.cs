@@ -34,7 +34,7 @@ namespace PripremaIspit
             if (obj is Prodaja)
             {
                 Prodaja b = obj as Prodaja;
-                if (b.CijenaPopust > CijenaPopust) return 1;
+                return b.CijenaPopust.CompareTo(CijenaPopust);
             }
 
             return -1;
