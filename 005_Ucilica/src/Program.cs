@@ -16,10 +16,10 @@ namespace Ucilica
             // smallest to largest perimeter and Save runs on the already sorted list.
             ucilica.Likovi.Sort(new SortingByPerimeterAscending());
 
-            foreach (GLik var in ucilica.Likovi)
+            foreach (GLik lik in ucilica.Likovi)
             {
                 // Console.WriteLine prints each shape through its ToString.
-                Console.WriteLine(var);
+                Console.WriteLine(lik);
             }
 
             Console.WriteLine("----------------SPREMANJE----------------");
